@@ -27,7 +27,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// cipherType is always written, even at its first value, so field 1 appears in every
 		// encoded key. For example, AES256 encodes as the two bytes 08 02: field 1 as a varint,
 		// then value 2.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (cipherType)
 		{
 		default:
@@ -94,7 +94,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							// The object is created only when the first field arrives, and
 							// NoteObject registers it with the reader before anything nested is
 							// read.
-							obj = (global::marble.crypto.CipherKeyInfo)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyInfo(), reader));
+							obj = new global::marble.crypto.CipherKeyInfo();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
 					}
@@ -102,7 +103,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.crypto.CipherKeyInfo)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyInfo(), reader));
+							obj = new global::marble.crypto.CipherKeyInfo();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						array = ProtoReader.AppendBytes(obj.aesInitVec, reader);
 						if (array != null)
@@ -115,7 +117,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.crypto.CipherKeyInfo)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyInfo(), reader));
+						obj = new global::marble.crypto.CipherKeyInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					// AppendBytes adds the incoming bytes to the end of the array already held. If
 					// obj arrives with a secretKey set, or field 2 occurs twice, the result is the
@@ -131,7 +134,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.crypto.CipherKeyInfo)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyInfo(), reader));
+					obj = new global::marble.crypto.CipherKeyInfo();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Only wire values 0 to 5 are accepted. A cipher type this code does not list
 				// throws here instead of becoming a wrong enum member.
@@ -167,7 +171,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// none in.
 		if (obj == null)
 		{
-			obj = (global::marble.crypto.CipherKeyInfo)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyInfo(), reader));
+			obj = new global::marble.crypto.CipherKeyInfo();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -207,7 +212,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.crypto.CipherKeyList)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyList(), reader));
+					obj = new global::marble.crypto.CipherKeyList();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -215,7 +221,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.crypto.CipherKeyList)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyList(), reader));
+					obj = new global::marble.crypto.CipherKeyList();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				List<global::marble.crypto.CipherKeyInfo> l = obj.keyInfos ?? new List<global::marble.crypto.CipherKeyInfo>();
 				// The field number is kept so the do/while below takes every directly following
@@ -228,7 +235,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each entry is read with null, so every list entry is a new CipherKeyInfo and
 					// never merges into an existing item.
-					global::marble.crypto.CipherKeyInfo item = Read(null, reader);
+					global::marble.crypto.CipherKeyInfo item = Read((global::marble.crypto.CipherKeyInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -237,7 +244,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.crypto.CipherKeyList)(ProtoReader.NoteObject(new global::marble.crypto.CipherKeyList(), reader));
+			obj = new global::marble.crypto.CipherKeyList();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -248,7 +256,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::marble.crypto.CipherType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
@@ -315,7 +323,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::marble.crypto.HashType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
@@ -360,7 +368,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::marble.crypto.HMACInfo), obj.GetType());
 		}
 		global::marble.crypto.HMACType hmacType = obj.hmacType;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (hmacType)
 		{
 		default:
@@ -398,7 +406,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.crypto.HMACInfo)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfo(), reader));
+						obj = new global::marble.crypto.HMACInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -406,7 +415,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.crypto.HMACInfo)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfo(), reader));
+						obj = new global::marble.crypto.HMACInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					// AppendBytes joins repeated or pre-existing key bytes, as with secretKey.
 					byte[] array = ProtoReader.AppendBytes(obj.hmacKey, reader);
@@ -420,7 +430,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.crypto.HMACInfo)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfo(), reader));
+					obj = new global::marble.crypto.HMACInfo();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int enumValue = reader.ReadInt32();
 				switch (enumValue)
@@ -443,7 +454,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.crypto.HMACInfo)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfo(), reader));
+			obj = new global::marble.crypto.HMACInfo();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -479,7 +491,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.crypto.HMACInfoList)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfoList(), reader));
+					obj = new global::marble.crypto.HMACInfoList();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -487,7 +500,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.crypto.HMACInfoList)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfoList(), reader));
+					obj = new global::marble.crypto.HMACInfoList();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				List<global::marble.crypto.HMACInfo> l = obj.hmacInfos ?? new List<global::marble.crypto.HMACInfo>();
 				int fieldNumber = reader.FieldNumber;
@@ -497,7 +511,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each entry is read with null, so every HMACInfo in the list is a new
 					// instance.
-					global::marble.crypto.HMACInfo item = Read(null, reader);
+					global::marble.crypto.HMACInfo item = Read((global::marble.crypto.HMACInfo)null, reader);
 					ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
 				}
@@ -506,14 +520,15 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.crypto.HMACInfoList)(ProtoReader.NoteObject(new global::marble.crypto.HMACInfoList(), reader));
+			obj = new global::marble.crypto.HMACInfoList();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(global::marble.crypto.HMACType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		default:
@@ -593,7 +608,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.AWSAutoScalingInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSAutoScalingInfo(), reader));
+						obj = new global::marble.gsf.constant.AWSAutoScalingInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -601,7 +617,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.AWSAutoScalingInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSAutoScalingInfo(), reader));
+						obj = new global::marble.gsf.constant.AWSAutoScalingInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					// The existing terminiateInstance is passed in so the fields merge into it; a
 					// null result leaves the member as it was.
@@ -619,7 +636,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.AWSAutoScalingInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSAutoScalingInfo(), reader));
+					obj = new global::marble.gsf.constant.AWSAutoScalingInfo();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				global::marble.gsf.constant.AWSMetricAlarmInfo stopAccept = obj.stopAccept;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -633,7 +651,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.AWSAutoScalingInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSAutoScalingInfo(), reader));
+			obj = new global::marble.gsf.constant.AWSAutoScalingInfo();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -690,7 +709,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.AWSInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSInfo(), reader));
+								obj = new global::marble.gsf.constant.AWSInfo();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							reader.AppendExtensionData(obj);
 						}
@@ -698,7 +718,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.AWSInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSInfo(), reader));
+								obj = new global::marble.gsf.constant.AWSInfo();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							global::marble.gsf.constant.AWSAutoScalingInfo autoScalingInfo = obj.autoScalingInfo;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -714,7 +735,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.AWSInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSInfo(), reader));
+							obj = new global::marble.gsf.constant.AWSInfo();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						string text = reader.ReadString();
 						if (text != null)
@@ -727,7 +749,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.AWSInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSInfo(), reader));
+						obj = new global::marble.gsf.constant.AWSInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -740,7 +763,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.AWSInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSInfo(), reader));
+					obj = new global::marble.gsf.constant.AWSInfo();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -751,7 +775,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.AWSInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSInfo(), reader));
+			obj = new global::marble.gsf.constant.AWSInfo();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -776,10 +801,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		// period_sec and limitCount are always written, even at 0.
 		int num = obj.period_sec;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num, writer);
 		int num2 = obj.limitCount;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(num2, writer);
 		string sns_topic_name = obj.sns_topic_name;
 		if (sns_topic_name != null)
@@ -807,7 +832,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+									obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 							}
@@ -815,7 +841,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+									obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								string text = reader.ReadString();
 								if (text != null)
@@ -828,7 +855,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+								obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							int num2 = reader.ReadInt32();
 							obj.limitCount = num2;
@@ -838,7 +866,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+							obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						int num2 = reader.ReadInt32();
 						obj.period_sec = num2;
@@ -848,7 +877,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+						obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -861,7 +891,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+					obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -872,7 +903,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.AWSMetricAlarmInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSMetricAlarmInfo(), reader));
+			obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -885,7 +917,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		// method is always written, so HTTP_GET still appears on the wire as 08 00.
 		global::marble.gsf.constant.HttpMethod method = obj.method;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (method)
 		{
 		default:
@@ -955,7 +987,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+									obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 							}
@@ -963,7 +996,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+									obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								string text = reader.ReadString();
 								if (text != null)
@@ -976,7 +1010,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+								obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							string text = reader.ReadString();
 							if (text != null)
@@ -989,7 +1024,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+							obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						List<global::marble.gsf.constant.HTTPHeaderContent> m = obj.header ?? new List<global::marble.gsf.constant.HTTPHeaderContent>();
 						int fieldNumber = reader.FieldNumber;
@@ -997,7 +1033,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							List<global::marble.gsf.constant.HTTPHeaderContent> list = m;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							global::marble.gsf.constant.HTTPHeaderContent item = Read(null, reader);
+							global::marble.gsf.constant.HTTPHeaderContent item = Read((global::marble.gsf.constant.HTTPHeaderContent)null, reader);
 							ProtoReader.EndSubItem(token, reader);
 							list.Add(item);
 						}
@@ -1008,7 +1044,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+						obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -1021,7 +1058,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+					obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int enumValue = reader.ReadInt32();
 				switch (enumValue)
@@ -1041,7 +1079,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.AWSServiceRequestInfo)(ProtoReader.NoteObject(new global::marble.gsf.constant.AWSServiceRequestInfo(), reader));
+			obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -1051,7 +1090,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::marble.gsf.constant.CommitMode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj != global::marble.gsf.constant.CommitMode.MANUAL)
 		{
 			if (obj != global::marble.gsf.constant.CommitMode.AUTOCOMMIT)
@@ -1093,7 +1132,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static void Write(global::marble.gsf.constant.ConnectionMode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj != global::marble.gsf.constant.ConnectionMode.OCI_DEFAULT)
 		{
 			if (obj != global::marble.gsf.constant.ConnectionMode.OCI_SYSDBA)
@@ -1170,7 +1209,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::marble.gsf.constant.GSFConstValue obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj != global::marble.gsf.constant.GSFConstValue.DEFAULT_RECIEVE_BUFFER_SIZE)
 		{
 			if (obj != global::marble.gsf.constant.GSFConstValue.GSF_ALIVE_CHECK_PER_SEC)
@@ -1227,10 +1266,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 			ProtoWriter.WriteString(listen_ip, writer);
 		}
 		int listen_port = obj.listen_port;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(listen_port, writer);
 		int threadPoolCount = obj.threadPoolCount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(threadPoolCount, writer);
 		int idle_timer_interval_sec = obj.idle_timer_interval_sec;
 		// The next four settings are skipped when equal to 10, 60, 70 and 10. A reader then keeps
@@ -1239,25 +1278,25 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// older reader ends up with.
 		if (idle_timer_interval_sec != 10)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(idle_timer_interval_sec, writer);
 		}
 		int idle_timeout_sec = obj.idle_timeout_sec;
 		if (idle_timeout_sec != 60)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(idle_timeout_sec, writer);
 		}
 		int ghost_timeout_sec = obj.ghost_timeout_sec;
 		if (ghost_timeout_sec != 70)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(ghost_timeout_sec, writer);
 		}
 		int max_send_queue_size = obj.max_send_queue_size;
 		if (max_send_queue_size != 10)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(max_send_queue_size, writer);
 		}
 		// httpAdmin and awsInfo are nested messages, left out when null.
@@ -1282,7 +1321,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// out as 50 01: field 10 as a varint, then 1.
 		if (no_delay)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(no_delay, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -1315,7 +1354,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 												{
 													if (obj == null)
 													{
-														obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+														obj = new global::marble.gsf.constant.GSFServerConfig();
+														ProtoReader.NoteObject(obj, reader);
 													}
 													reader.AppendExtensionData(obj);
 												}
@@ -1323,7 +1363,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 												{
 													if (obj == null)
 													{
-														obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+														obj = new global::marble.gsf.constant.GSFServerConfig();
+														ProtoReader.NoteObject(obj, reader);
 													}
 													bool no_delay = reader.ReadBoolean();
 													obj.no_delay = no_delay;
@@ -1333,7 +1374,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 											{
 												if (obj == null)
 												{
-													obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+													obj = new global::marble.gsf.constant.GSFServerConfig();
+													ProtoReader.NoteObject(obj, reader);
 												}
 												global::marble.gsf.constant.AWSInfo awsInfo = obj.awsInfo;
 												SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1351,7 +1393,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 										{
 											if (obj == null)
 											{
-												obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+												obj = new global::marble.gsf.constant.GSFServerConfig();
+												ProtoReader.NoteObject(obj, reader);
 											}
 											global::marble.gsf.constant.HttpAdmin httpAdmin = obj.httpAdmin;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1367,7 +1410,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 									{
 										if (obj == null)
 										{
-											obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+											obj = new global::marble.gsf.constant.GSFServerConfig();
+											ProtoReader.NoteObject(obj, reader);
 										}
 										int num2 = reader.ReadInt32();
 										obj.max_send_queue_size = num2;
@@ -1377,7 +1421,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 								{
 									if (obj == null)
 									{
-										obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+										obj = new global::marble.gsf.constant.GSFServerConfig();
+										ProtoReader.NoteObject(obj, reader);
 									}
 									int num2 = reader.ReadInt32();
 									obj.ghost_timeout_sec = num2;
@@ -1387,7 +1432,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+									obj = new global::marble.gsf.constant.GSFServerConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								int num2 = reader.ReadInt32();
 								obj.idle_timeout_sec = num2;
@@ -1397,7 +1443,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+								obj = new global::marble.gsf.constant.GSFServerConfig();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							int num2 = reader.ReadInt32();
 							obj.idle_timer_interval_sec = num2;
@@ -1407,7 +1454,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+							obj = new global::marble.gsf.constant.GSFServerConfig();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						int num2 = reader.ReadInt32();
 						obj.threadPoolCount = num2;
@@ -1417,7 +1465,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+						obj = new global::marble.gsf.constant.GSFServerConfig();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					int num2 = reader.ReadInt32();
 					obj.listen_port = num2;
@@ -1427,7 +1476,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+					obj = new global::marble.gsf.constant.GSFServerConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -1438,7 +1488,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.GSFServerConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.GSFServerConfig(), reader));
+			obj = new global::marble.gsf.constant.GSFServerConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -1456,10 +1507,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 			ProtoWriter.WriteString(ip, writer);
 		}
 		int port = obj.port;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(port, writer);
 		int timeout = obj.timeout;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(timeout, writer);
 		uint min_connections = obj.min_connections;
 		// min_connections and max_connections are skipped at 5 and 50, while port and timeout are
@@ -1467,13 +1518,13 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// values to read back unchanged.
 		if (min_connections != 5u)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(min_connections, writer);
 		}
 		uint max_connections = obj.max_connections;
 		if (max_connections != 50u)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(max_connections, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -1496,7 +1547,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+									obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								reader.AppendExtensionData(obj);
 							}
@@ -1504,7 +1556,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+									obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								uint num2 = reader.ReadUInt32();
 								obj.max_connections = num2;
@@ -1514,7 +1567,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+								obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							uint num2 = reader.ReadUInt32();
 							obj.min_connections = num2;
@@ -1524,7 +1578,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+							obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						int num3 = reader.ReadInt32();
 						obj.timeout = num3;
@@ -1534,7 +1589,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+						obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					int num3 = reader.ReadInt32();
 					obj.port = num3;
@@ -1544,7 +1600,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+					obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -1555,7 +1612,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.HiredisConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.HiredisConnectPoolConfig(), reader));
+			obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -1582,7 +1640,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// threadnum is skipped at 0. The port above is a string field and travels as text.
 		if (threadnum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(threadnum, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -1601,7 +1659,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.HttpAdmin)(ProtoReader.NoteObject(new global::marble.gsf.constant.HttpAdmin(), reader));
+							obj = new global::marble.gsf.constant.HttpAdmin();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
 					}
@@ -1609,7 +1668,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.HttpAdmin)(ProtoReader.NoteObject(new global::marble.gsf.constant.HttpAdmin(), reader));
+							obj = new global::marble.gsf.constant.HttpAdmin();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						int num2 = reader.ReadInt32();
 						obj.threadnum = num2;
@@ -1619,7 +1679,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.HttpAdmin)(ProtoReader.NoteObject(new global::marble.gsf.constant.HttpAdmin(), reader));
+						obj = new global::marble.gsf.constant.HttpAdmin();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -1632,7 +1693,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.HttpAdmin)(ProtoReader.NoteObject(new global::marble.gsf.constant.HttpAdmin(), reader));
+					obj = new global::marble.gsf.constant.HttpAdmin();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -1643,7 +1705,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.HttpAdmin)(ProtoReader.NoteObject(new global::marble.gsf.constant.HttpAdmin(), reader));
+			obj = new global::marble.gsf.constant.HttpAdmin();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -1680,7 +1743,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.HTTPHeaderContent)(ProtoReader.NoteObject(new global::marble.gsf.constant.HTTPHeaderContent(), reader));
+						obj = new global::marble.gsf.constant.HTTPHeaderContent();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -1688,7 +1752,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.HTTPHeaderContent)(ProtoReader.NoteObject(new global::marble.gsf.constant.HTTPHeaderContent(), reader));
+						obj = new global::marble.gsf.constant.HTTPHeaderContent();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -1701,7 +1766,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.HTTPHeaderContent)(ProtoReader.NoteObject(new global::marble.gsf.constant.HTTPHeaderContent(), reader));
+					obj = new global::marble.gsf.constant.HTTPHeaderContent();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -1712,7 +1778,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.HTTPHeaderContent)(ProtoReader.NoteObject(new global::marble.gsf.constant.HTTPHeaderContent(), reader));
+			obj = new global::marble.gsf.constant.HTTPHeaderContent();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -1722,7 +1789,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::marble.gsf.constant.HttpMethod obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		if (obj != global::marble.gsf.constant.HttpMethod.HTTP_GET)
 		{
 			if (obj != global::marble.gsf.constant.HttpMethod.HTTP_POST)
@@ -1780,7 +1847,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// OCI_DEFAULT, or a round trip returns a different mode.
 		if (connection_mode != global::marble.gsf.constant.ConnectionMode.OCI_DEFAULT)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			global::marble.gsf.constant.ConnectionMode connectionMode = connection_mode;
 			if (connectionMode != global::marble.gsf.constant.ConnectionMode.OCI_DEFAULT)
 			{
@@ -1818,7 +1885,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// back correctly.
 		if (commit_mode != global::marble.gsf.constant.CommitMode.AUTOCOMMIT)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			global::marble.gsf.constant.CommitMode commitMode = commit_mode;
 			if (commitMode != global::marble.gsf.constant.CommitMode.MANUAL)
 			{
@@ -1842,25 +1909,25 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// bytes, D8 04, after the field 7 header 38.
 		if (min_connections != 5u)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(min_connections, writer);
 		}
 		uint max_connections = obj.max_connections;
 		if (max_connections != 50u)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteUInt32(max_connections, writer);
 		}
 		ulong idle_timer_interval_sec = obj.idle_timer_interval_sec;
 		if (idle_timer_interval_sec != 60UL)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(idle_timer_interval_sec, writer);
 		}
 		ulong idle_timeout_sec = obj.idle_timeout_sec;
 		if (idle_timeout_sec != 600UL)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteUInt64(idle_timeout_sec, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -1890,7 +1957,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 									{
 										if (obj == null)
 										{
-											obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+											obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+											ProtoReader.NoteObject(obj, reader);
 										}
 										reader.AppendExtensionData(obj);
 									}
@@ -1898,7 +1966,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 									{
 										if (obj == null)
 										{
-											obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+											obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+											ProtoReader.NoteObject(obj, reader);
 										}
 										ulong num2 = reader.ReadUInt64();
 										obj.idle_timeout_sec = num2;
@@ -1908,7 +1977,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 								{
 									if (obj == null)
 									{
-										obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+										obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+										ProtoReader.NoteObject(obj, reader);
 									}
 									ulong num2 = reader.ReadUInt64();
 									obj.idle_timer_interval_sec = num2;
@@ -1918,7 +1988,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+									obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								uint num2 = reader.ReadUInt32();
 								obj.max_connections = num2;
@@ -1928,7 +1999,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+								obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							uint num2 = reader.ReadUInt32();
 							obj.min_connections = num2;
@@ -1938,7 +2010,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+							obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						int enumValue = reader.ReadInt32();
 						switch (enumValue)
@@ -1960,7 +2033,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+						obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					int enumValue = reader.ReadInt32();
 					switch (enumValue)
@@ -1988,7 +2062,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+					obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -1999,14 +2074,15 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.constant.OTLConnectPoolConfig)(ProtoReader.NoteObject(new global::marble.gsf.constant.OTLConnectPoolConfig(), reader));
+			obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
 
 	private static void Write(global::marble.gsf.error.GSFErrorCode obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Error codes use grouped wire values with gaps: 0 to 1, 10 to 16, 30 to 31, 40, 50 to 55
 		// and 60 to 63. A new code needs a case in both Write and Read, or it throws on the side
 		// that lacks it.
@@ -2216,7 +2292,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.protocol.GSFMessage)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessage(), reader));
+							obj = new global::marble.gsf.protocol.GSFMessage();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
 					}
@@ -2224,7 +2301,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.protocol.GSFMessage)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessage(), reader));
+							obj = new global::marble.gsf.protocol.GSFMessage();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						byte[] array = ProtoReader.AppendBytes(obj.hashVal, reader);
 						if (array != null)
@@ -2237,7 +2315,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.protocol.GSFMessage)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessage(), reader));
+						obj = new global::marble.gsf.protocol.GSFMessage();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					// payload is read with AppendBytes as well, so two field 2 entries in one
 					// stream, or a passed-in message with a payload, give one joined array.
@@ -2252,7 +2331,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.protocol.GSFMessage)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessage(), reader));
+					obj = new global::marble.gsf.protocol.GSFMessage();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// The existing header is passed in so incoming fields merge into it. A null result
 				// never clears obj.header.
@@ -2268,7 +2348,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.protocol.GSFMessage)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessage(), reader));
+			obj = new global::marble.gsf.protocol.GSFMessage();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -2283,18 +2364,18 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// correlationID 0 and seqNo 3 encode as 08 07 18 03. A negative msgId is sign-extended, so
 		// its value takes ten bytes.
 		int msgId = obj.msgId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(msgId, writer);
 		int correlationID = obj.correlationID;
 		if (correlationID != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(correlationID, writer);
 		}
 		int seqNo = obj.seqNo;
 		if (seqNo != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(seqNo, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);
@@ -2317,7 +2398,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.protocol.GSFMessageHeader)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessageHeader(), reader));
+							obj = new global::marble.gsf.protocol.GSFMessageHeader();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						reader.AppendExtensionData(obj);
 					}
@@ -2325,7 +2407,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							obj = (global::marble.gsf.protocol.GSFMessageHeader)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessageHeader(), reader));
+							obj = new global::marble.gsf.protocol.GSFMessageHeader();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						int num2 = reader.ReadInt32();
 						obj.seqNo = num2;
@@ -2335,7 +2418,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						obj = (global::marble.gsf.protocol.GSFMessageHeader)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessageHeader(), reader));
+						obj = new global::marble.gsf.protocol.GSFMessageHeader();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					int num2 = reader.ReadInt32();
 					obj.correlationID = num2;
@@ -2345,7 +2429,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					obj = (global::marble.gsf.protocol.GSFMessageHeader)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessageHeader(), reader));
+					obj = new global::marble.gsf.protocol.GSFMessageHeader();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				int num2 = reader.ReadInt32();
 				obj.msgId = num2;
@@ -2353,7 +2438,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			obj = (global::marble.gsf.protocol.GSFMessageHeader)(ProtoReader.NoteObject(new global::marble.gsf.protocol.GSFMessageHeader(), reader));
+			obj = new global::marble.gsf.protocol.GSFMessageHeader();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
