@@ -187,10 +187,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		if (keyInfos != null)
 		{
 			// Each key becomes its own field 1 record with a length prefix, in list order.
-			List<global::marble.crypto.CipherKeyInfo>.Enumerator enumerator = keyInfos.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (global::marble.crypto.CipherKeyInfo current in keyInfos)
 			{
-				global::marble.crypto.CipherKeyInfo current = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem reserves the length prefix and EndSubItem fills it in once the
 				// nested fields are written. The two calls must pair up around exactly one Write
@@ -224,14 +222,13 @@ public sealed class GSFProtocolSerializer : TypeModel
 					obj = new global::marble.crypto.CipherKeyList();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::marble.crypto.CipherKeyInfo> l = obj.keyInfos ?? new List<global::marble.crypto.CipherKeyInfo>();
+				List<global::marble.crypto.CipherKeyInfo> list = obj.keyInfos ?? new List<global::marble.crypto.CipherKeyInfo>();
 				// The field number is kept so the do/while below takes every directly following
 				// entry with the same number in one pass. Field 1 entries separated by other
 				// fields come through the outer loop again.
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::marble.crypto.CipherKeyInfo> list = l;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each entry is read with null, so every list entry is a new CipherKeyInfo and
 					// never merges into an existing item.
@@ -469,10 +466,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		List<global::marble.crypto.HMACInfo> hmacInfos = obj.hmacInfos;
 		if (hmacInfos != null)
 		{
-			List<global::marble.crypto.HMACInfo>.Enumerator enumerator = hmacInfos.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (global::marble.crypto.HMACInfo current in hmacInfos)
 			{
-				global::marble.crypto.HMACInfo current = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
@@ -503,11 +498,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 					obj = new global::marble.crypto.HMACInfoList();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				List<global::marble.crypto.HMACInfo> l = obj.hmacInfos ?? new List<global::marble.crypto.HMACInfo>();
+				List<global::marble.crypto.HMACInfo> list = obj.hmacInfos ?? new List<global::marble.crypto.HMACInfo>();
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<global::marble.crypto.HMACInfo> list = l;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each entry is read with null, so every HMACInfo in the list is a new
 					// instance.
@@ -622,13 +616,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 					}
 					// The existing terminiateInstance is passed in so the fields merge into it; a
 					// null result leaves the member as it was.
-					global::marble.gsf.constant.AWSMetricAlarmInfo terminiateInstance = obj.terminiateInstance;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
-					global::marble.gsf.constant.AWSMetricAlarmInfo awsmetricAlarmInfo = Read(terminiateInstance, reader);
+					global::marble.gsf.constant.AWSMetricAlarmInfo terminiateInstance = Read(obj.terminiateInstance, reader);
 					ProtoReader.EndSubItem(token, reader);
-					if (awsmetricAlarmInfo != null)
+					if (terminiateInstance != null)
 					{
-						obj.terminiateInstance = awsmetricAlarmInfo;
+						obj.terminiateInstance = terminiateInstance;
 					}
 				}
 			}
@@ -639,13 +632,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 					obj = new global::marble.gsf.constant.AWSAutoScalingInfo();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				global::marble.gsf.constant.AWSMetricAlarmInfo stopAccept = obj.stopAccept;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				global::marble.gsf.constant.AWSMetricAlarmInfo awsmetricAlarmInfo2 = Read(stopAccept, reader);
+				global::marble.gsf.constant.AWSMetricAlarmInfo stopAccept = Read(obj.stopAccept, reader);
 				ProtoReader.EndSubItem(token, reader);
-				if (awsmetricAlarmInfo2 != null)
+				if (stopAccept != null)
 				{
-					obj.stopAccept = awsmetricAlarmInfo2;
+					obj.stopAccept = stopAccept;
 				}
 			}
 		}
@@ -721,13 +713,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 								obj = new global::marble.gsf.constant.AWSInfo();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							global::marble.gsf.constant.AWSAutoScalingInfo autoScalingInfo = obj.autoScalingInfo;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							global::marble.gsf.constant.AWSAutoScalingInfo awsautoScalingInfo = Read(autoScalingInfo, reader);
+							global::marble.gsf.constant.AWSAutoScalingInfo autoScalingInfo = Read(obj.autoScalingInfo, reader);
 							ProtoReader.EndSubItem(token, reader);
-							if (awsautoScalingInfo != null)
+							if (autoScalingInfo != null)
 							{
-								obj.autoScalingInfo = awsautoScalingInfo;
+								obj.autoScalingInfo = autoScalingInfo;
 							}
 						}
 					}
@@ -800,12 +791,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 			ProtoWriter.WriteString(metricName, writer);
 		}
 		// period_sec and limitCount are always written, even at 0.
-		int num = obj.period_sec;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num, writer);
-		int num2 = obj.limitCount;
+		ProtoWriter.WriteInt32(obj.period_sec, writer);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(num2, writer);
+		ProtoWriter.WriteInt32(obj.limitCount, writer);
 		string sns_topic_name = obj.sns_topic_name;
 		if (sns_topic_name != null)
 		{
@@ -858,8 +847,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 								obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							int num2 = reader.ReadInt32();
-							obj.limitCount = num2;
+							obj.limitCount = reader.ReadInt32();
 						}
 					}
 					else
@@ -869,8 +857,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.constant.AWSMetricAlarmInfo();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.period_sec = num2;
+						obj.period_sec = reader.ReadInt32();
 					}
 				}
 				else
@@ -940,24 +927,22 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// Each header entry is its own field 3 record, in list order, not packed.
 		if (header != null)
 		{
-			List<global::marble.gsf.constant.HTTPHeaderContent>.Enumerator enumerator = header.GetEnumerator();
-			while (enumerator.MoveNext())
+			foreach (global::marble.gsf.constant.HTTPHeaderContent current in header)
 			{
-				global::marble.gsf.constant.HTTPHeaderContent current = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 				Write(current, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		string text = obj.body;
+		string body = obj.body;
 		// body alone is skipped when it is empty as well as when it is null. An empty body
 		// therefore reads back as whatever the new object holds, while url and region are written
 		// even when empty.
-		if (text != null && !(text == ""))
+		if (body != null && body != "")
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(body, writer);
 		}
 		string region = obj.region;
 		if (region != null)
@@ -1027,11 +1012,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.constant.AWSServiceRequestInfo();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						List<global::marble.gsf.constant.HTTPHeaderContent> m = obj.header ?? new List<global::marble.gsf.constant.HTTPHeaderContent>();
+						List<global::marble.gsf.constant.HTTPHeaderContent> list = obj.header ?? new List<global::marble.gsf.constant.HTTPHeaderContent>();
 						int fieldNumber = reader.FieldNumber;
 						do
 						{
-							List<global::marble.gsf.constant.HTTPHeaderContent> list = m;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
 							global::marble.gsf.constant.HTTPHeaderContent item = Read((global::marble.gsf.constant.HTTPHeaderContent)null, reader);
 							ProtoReader.EndSubItem(token, reader);
@@ -1265,12 +1249,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(listen_ip, writer);
 		}
-		int listen_port = obj.listen_port;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(listen_port, writer);
-		int threadPoolCount = obj.threadPoolCount;
+		ProtoWriter.WriteInt32(obj.listen_port, writer);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(threadPoolCount, writer);
+		ProtoWriter.WriteInt32(obj.threadPoolCount, writer);
 		int idle_timer_interval_sec = obj.idle_timer_interval_sec;
 		// The next four settings are skipped when equal to 10, 60, 70 and 10. A reader then keeps
 		// the value set when GSFServerConfig is constructed, so those initial values must be the
@@ -1366,8 +1348,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 														obj = new global::marble.gsf.constant.GSFServerConfig();
 														ProtoReader.NoteObject(obj, reader);
 													}
-													bool no_delay = reader.ReadBoolean();
-													obj.no_delay = no_delay;
+													obj.no_delay = reader.ReadBoolean();
 												}
 											}
 											else
@@ -1377,15 +1358,14 @@ public sealed class GSFProtocolSerializer : TypeModel
 													obj = new global::marble.gsf.constant.GSFServerConfig();
 													ProtoReader.NoteObject(obj, reader);
 												}
-												global::marble.gsf.constant.AWSInfo awsInfo = obj.awsInfo;
 												SubItemToken token = ProtoReader.StartSubItem(reader);
 												// The existing awsInfo is passed in so a second
 												// field 9 merges into it instead of replacing it.
-												global::marble.gsf.constant.AWSInfo awsinfo = Read(awsInfo, reader);
+												global::marble.gsf.constant.AWSInfo awsInfo = Read(obj.awsInfo, reader);
 												ProtoReader.EndSubItem(token, reader);
-												if (awsinfo != null)
+												if (awsInfo != null)
 												{
-													obj.awsInfo = awsinfo;
+													obj.awsInfo = awsInfo;
 												}
 											}
 										}
@@ -1396,13 +1376,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 												obj = new global::marble.gsf.constant.GSFServerConfig();
 												ProtoReader.NoteObject(obj, reader);
 											}
-											global::marble.gsf.constant.HttpAdmin httpAdmin = obj.httpAdmin;
 											SubItemToken token = ProtoReader.StartSubItem(reader);
-											global::marble.gsf.constant.HttpAdmin httpAdmin2 = Read(httpAdmin, reader);
+											global::marble.gsf.constant.HttpAdmin httpAdmin = Read(obj.httpAdmin, reader);
 											ProtoReader.EndSubItem(token, reader);
-											if (httpAdmin2 != null)
+											if (httpAdmin != null)
 											{
-												obj.httpAdmin = httpAdmin2;
+												obj.httpAdmin = httpAdmin;
 											}
 										}
 									}
@@ -1413,8 +1392,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 											obj = new global::marble.gsf.constant.GSFServerConfig();
 											ProtoReader.NoteObject(obj, reader);
 										}
-										int num2 = reader.ReadInt32();
-										obj.max_send_queue_size = num2;
+										obj.max_send_queue_size = reader.ReadInt32();
 									}
 								}
 								else
@@ -1424,8 +1402,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 										obj = new global::marble.gsf.constant.GSFServerConfig();
 										ProtoReader.NoteObject(obj, reader);
 									}
-									int num2 = reader.ReadInt32();
-									obj.ghost_timeout_sec = num2;
+									obj.ghost_timeout_sec = reader.ReadInt32();
 								}
 							}
 							else
@@ -1435,8 +1412,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 									obj = new global::marble.gsf.constant.GSFServerConfig();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								int num2 = reader.ReadInt32();
-								obj.idle_timeout_sec = num2;
+								obj.idle_timeout_sec = reader.ReadInt32();
 							}
 						}
 						else
@@ -1446,8 +1422,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 								obj = new global::marble.gsf.constant.GSFServerConfig();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							int num2 = reader.ReadInt32();
-							obj.idle_timer_interval_sec = num2;
+							obj.idle_timer_interval_sec = reader.ReadInt32();
 						}
 					}
 					else
@@ -1457,8 +1432,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.constant.GSFServerConfig();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.threadPoolCount = num2;
+						obj.threadPoolCount = reader.ReadInt32();
 					}
 				}
 				else
@@ -1468,8 +1442,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 						obj = new global::marble.gsf.constant.GSFServerConfig();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					int num2 = reader.ReadInt32();
-					obj.listen_port = num2;
+					obj.listen_port = reader.ReadInt32();
 				}
 			}
 			else
@@ -1506,12 +1479,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ProtoWriter.WriteString(ip, writer);
 		}
-		int port = obj.port;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(port, writer);
-		int timeout = obj.timeout;
+		ProtoWriter.WriteInt32(obj.port, writer);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(timeout, writer);
+		ProtoWriter.WriteInt32(obj.timeout, writer);
 		uint min_connections = obj.min_connections;
 		// min_connections and max_connections are skipped at 5 and 50, while port and timeout are
 		// always written, even at 0. The constructed object must start at 5 and 50 for skipped
@@ -1559,8 +1530,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 									obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								uint num2 = reader.ReadUInt32();
-								obj.max_connections = num2;
+								obj.max_connections = reader.ReadUInt32();
 							}
 						}
 						else
@@ -1570,8 +1540,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 								obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							uint num2 = reader.ReadUInt32();
-							obj.min_connections = num2;
+							obj.min_connections = reader.ReadUInt32();
 						}
 					}
 					else
@@ -1581,8 +1550,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						int num3 = reader.ReadInt32();
-						obj.timeout = num3;
+						obj.timeout = reader.ReadInt32();
 					}
 				}
 				else
@@ -1592,8 +1560,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 						obj = new global::marble.gsf.constant.HiredisConnectPoolConfig();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					int num3 = reader.ReadInt32();
-					obj.port = num3;
+					obj.port = reader.ReadInt32();
 				}
 			}
 			else
@@ -1671,8 +1638,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.constant.HttpAdmin();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.threadnum = num2;
+						obj.threadnum = reader.ReadInt32();
 					}
 				}
 				else
@@ -1848,16 +1814,15 @@ public sealed class GSFProtocolSerializer : TypeModel
 		if (connection_mode != global::marble.gsf.constant.ConnectionMode.OCI_DEFAULT)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-			global::marble.gsf.constant.ConnectionMode connectionMode = connection_mode;
-			if (connectionMode != global::marble.gsf.constant.ConnectionMode.OCI_DEFAULT)
+			if (connection_mode != global::marble.gsf.constant.ConnectionMode.OCI_DEFAULT)
 			{
-				if (connectionMode != global::marble.gsf.constant.ConnectionMode.OCI_SYSDBA)
+				if (connection_mode != global::marble.gsf.constant.ConnectionMode.OCI_SYSDBA)
 				{
-					if (connectionMode != global::marble.gsf.constant.ConnectionMode.OCI_SYSOPER)
+					if (connection_mode != global::marble.gsf.constant.ConnectionMode.OCI_SYSOPER)
 					{
-						if (connectionMode != global::marble.gsf.constant.ConnectionMode.OCI_PRELIM_AUTH)
+						if (connection_mode != global::marble.gsf.constant.ConnectionMode.OCI_PRELIM_AUTH)
 						{
-							ProtoWriter.ThrowEnumException(writer, connectionMode);
+							ProtoWriter.ThrowEnumException(writer, connection_mode);
 						}
 						else
 						{
@@ -1886,12 +1851,11 @@ public sealed class GSFProtocolSerializer : TypeModel
 		if (commit_mode != global::marble.gsf.constant.CommitMode.AUTOCOMMIT)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-			global::marble.gsf.constant.CommitMode commitMode = commit_mode;
-			if (commitMode != global::marble.gsf.constant.CommitMode.MANUAL)
+			if (commit_mode != global::marble.gsf.constant.CommitMode.MANUAL)
 			{
-				if (commitMode != global::marble.gsf.constant.CommitMode.AUTOCOMMIT)
+				if (commit_mode != global::marble.gsf.constant.CommitMode.AUTOCOMMIT)
 				{
-					ProtoWriter.ThrowEnumException(writer, commitMode);
+					ProtoWriter.ThrowEnumException(writer, commit_mode);
 				}
 				else
 				{
@@ -1969,8 +1933,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 											obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
 											ProtoReader.NoteObject(obj, reader);
 										}
-										ulong num2 = reader.ReadUInt64();
-										obj.idle_timeout_sec = num2;
+										obj.idle_timeout_sec = reader.ReadUInt64();
 									}
 								}
 								else
@@ -1980,8 +1943,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 										obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
 										ProtoReader.NoteObject(obj, reader);
 									}
-									ulong num2 = reader.ReadUInt64();
-									obj.idle_timer_interval_sec = num2;
+									obj.idle_timer_interval_sec = reader.ReadUInt64();
 								}
 							}
 							else
@@ -1991,8 +1953,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 									obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								uint num2 = reader.ReadUInt32();
-								obj.max_connections = num2;
+								obj.max_connections = reader.ReadUInt32();
 							}
 						}
 						else
@@ -2002,8 +1963,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 								obj = new global::marble.gsf.constant.OTLConnectPoolConfig();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							uint num2 = reader.ReadUInt32();
-							obj.min_connections = num2;
+							obj.min_connections = reader.ReadUInt32();
 						}
 					}
 					else
@@ -2336,13 +2296,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 				}
 				// The existing header is passed in so incoming fields merge into it. A null result
 				// never clears obj.header.
-				global::marble.gsf.protocol.GSFMessageHeader header = obj.header;
 				SubItemToken token = ProtoReader.StartSubItem(reader);
-				global::marble.gsf.protocol.GSFMessageHeader gsfmessageHeader = Read(header, reader);
+				global::marble.gsf.protocol.GSFMessageHeader header = Read(obj.header, reader);
 				ProtoReader.EndSubItem(token, reader);
-				if (gsfmessageHeader != null)
+				if (header != null)
 				{
-					obj.header = gsfmessageHeader;
+					obj.header = header;
 				}
 			}
 		}
@@ -2363,9 +2322,8 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// msgId is always written; correlationID and seqNo are skipped at 0. For example, msgId 7,
 		// correlationID 0 and seqNo 3 encode as 08 07 18 03. A negative msgId is sign-extended, so
 		// its value takes ten bytes.
-		int msgId = obj.msgId;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(msgId, writer);
+		ProtoWriter.WriteInt32(obj.msgId, writer);
 		int correlationID = obj.correlationID;
 		if (correlationID != 0)
 		{
@@ -2410,8 +2368,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.protocol.GSFMessageHeader();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						int num2 = reader.ReadInt32();
-						obj.seqNo = num2;
+						obj.seqNo = reader.ReadInt32();
 					}
 				}
 				else
@@ -2421,8 +2378,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 						obj = new global::marble.gsf.protocol.GSFMessageHeader();
 						ProtoReader.NoteObject(obj, reader);
 					}
-					int num2 = reader.ReadInt32();
-					obj.correlationID = num2;
+					obj.correlationID = reader.ReadInt32();
 				}
 			}
 			else
@@ -2432,8 +2388,7 @@ public sealed class GSFProtocolSerializer : TypeModel
 					obj = new global::marble.gsf.protocol.GSFMessageHeader();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.msgId = num2;
+				obj.msgId = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
