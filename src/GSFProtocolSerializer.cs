@@ -79,15 +79,15 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// Held across the loop, so the last field 1 in the stream wins. It is stored on obj each
 		// time the field is read.
 		global::marble.crypto.CipherType cipherType = default(global::marble.crypto.CipherType);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				byte[] array;
-				if (num != 2)
+				byte[] bytes;
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
 						if (obj == null)
 						{
@@ -106,10 +106,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.crypto.CipherKeyInfo();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						array = ProtoReader.AppendBytes(obj.aesInitVec, reader);
-						if (array != null)
+						bytes = ProtoReader.AppendBytes(obj.aesInitVec, reader);
+						if (bytes != null)
 						{
-							obj.aesInitVec = array;
+							obj.aesInitVec = bytes;
 						}
 					}
 				}
@@ -123,10 +123,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 					// AppendBytes adds the incoming bytes to the end of the array already held. If
 					// obj arrives with a secretKey set, or field 2 occurs twice, the result is the
 					// arrays joined, not the last one.
-					array = ProtoReader.AppendBytes(obj.secretKey, reader);
-					if (array != null)
+					bytes = ProtoReader.AppendBytes(obj.secretKey, reader);
+					if (bytes != null)
 					{
-						obj.secretKey = array;
+						obj.secretKey = bytes;
 					}
 				}
 			}
@@ -203,10 +203,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.crypto.CipherKeyList Read(global::marble.crypto.CipherKeyList obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				if (obj == null)
 				{
@@ -226,7 +226,6 @@ public sealed class GSFProtocolSerializer : TypeModel
 				// The field number is kept so the do/while below takes every directly following
 				// entry with the same number in one pass. Field 1 entries separated by other
 				// fields come through the outer loop again.
-				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -286,11 +285,11 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.crypto.CipherType Read(global::marble.crypto.CipherType obj, ProtoReader reader)
 	{
 		global::marble.crypto.CipherType result = default(global::marble.crypto.CipherType);
-		int num = reader.ReadInt32();
-		switch (num)
+		int enumValue = reader.ReadInt32();
+		switch (enumValue)
 		{
 		default:
-			reader.ThrowEnumException(typeof(global::marble.crypto.CipherType), num);
+			reader.ThrowEnumException(typeof(global::marble.crypto.CipherType), enumValue);
 			break;
 		case 0:
 			result = global::marble.crypto.CipherType.AES128;
@@ -338,11 +337,11 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.crypto.HashType Read(global::marble.crypto.HashType obj, ProtoReader reader)
 	{
 		global::marble.crypto.HashType result = default(global::marble.crypto.HashType);
-		int num = reader.ReadInt32();
-		switch (num)
+		int enumValue = reader.ReadInt32();
+		switch (enumValue)
 		{
 		default:
-			reader.ThrowEnumException(typeof(global::marble.crypto.HashType), num);
+			reader.ThrowEnumException(typeof(global::marble.crypto.HashType), enumValue);
 			break;
 		case 0:
 			result = global::marble.crypto.HashType.SHA1;
@@ -394,12 +393,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 	{
 		// Held across the loop; the last field 1 read decides hmacType.
 		global::marble.crypto.HMACType hmacType = default(global::marble.crypto.HMACType);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					if (obj == null)
 					{
@@ -416,10 +415,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 						ProtoReader.NoteObject(obj, reader);
 					}
 					// AppendBytes joins repeated or pre-existing key bytes, as with secretKey.
-					byte[] array = ProtoReader.AppendBytes(obj.hmacKey, reader);
-					if (array != null)
+					byte[] bytes = ProtoReader.AppendBytes(obj.hmacKey, reader);
+					if (bytes != null)
 					{
-						obj.hmacKey = array;
+						obj.hmacKey = bytes;
 					}
 				}
 			}
@@ -479,10 +478,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.crypto.HMACInfoList Read(global::marble.crypto.HMACInfoList obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				if (obj == null)
 				{
@@ -499,7 +498,6 @@ public sealed class GSFProtocolSerializer : TypeModel
 					ProtoReader.NoteObject(obj, reader);
 				}
 				List<global::marble.crypto.HMACInfo> list = obj.hmacInfos ?? new List<global::marble.crypto.HMACInfo>();
-				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -543,11 +541,11 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.crypto.HMACType Read(global::marble.crypto.HMACType obj, ProtoReader reader)
 	{
 		global::marble.crypto.HMACType result = default(global::marble.crypto.HMACType);
-		int num = reader.ReadInt32();
-		switch (num)
+		int enumValue = reader.ReadInt32();
+		switch (enumValue)
 		{
 		default:
-			reader.ThrowEnumException(typeof(global::marble.crypto.HMACType), num);
+			reader.ThrowEnumException(typeof(global::marble.crypto.HMACType), enumValue);
 			break;
 		case 0:
 			result = global::marble.crypto.HMACType.HMAC_SHA1;
@@ -591,14 +589,14 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.AWSAutoScalingInfo Read(global::marble.gsf.constant.AWSAutoScalingInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			// Only field numbers 4 and 5 are known on this type. Anything else, including 1 to 3,
 			// is kept as extension data.
-			if (num != 4)
+			if (fieldNumber != 4)
 			{
-				if (num != 5)
+				if (fieldNumber != 5)
 				{
 					if (obj == null)
 					{
@@ -688,16 +686,16 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.AWSInfo Read(global::marble.gsf.constant.AWSInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
 							if (obj == null)
 							{
@@ -806,18 +804,18 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.AWSMetricAlarmInfo Read(global::marble.gsf.constant.AWSMetricAlarmInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
 								if (obj == null)
 								{
@@ -957,18 +955,18 @@ public sealed class GSFProtocolSerializer : TypeModel
 	{
 		// Held across the loop; the last field 1 read decides method.
 		global::marble.gsf.constant.HttpMethod httpMethod = default(global::marble.gsf.constant.HttpMethod);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
 								if (obj == null)
 								{
@@ -1013,7 +1011,6 @@ public sealed class GSFProtocolSerializer : TypeModel
 							ProtoReader.NoteObject(obj, reader);
 						}
 						List<global::marble.gsf.constant.HTTPHeaderContent> list = obj.header ?? new List<global::marble.gsf.constant.HTTPHeaderContent>();
-						int fieldNumber = reader.FieldNumber;
 						do
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -1095,12 +1092,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.gsf.constant.CommitMode Read(global::marble.gsf.constant.CommitMode obj, ProtoReader reader)
 	{
 		global::marble.gsf.constant.CommitMode result = default(global::marble.gsf.constant.CommitMode);
-		int num = reader.ReadInt32();
-		if (num != 0)
+		int enumValue = reader.ReadInt32();
+		if (enumValue != 0)
 		{
-			if (num != 1)
+			if (enumValue != 1)
 			{
-				reader.ThrowEnumException(typeof(global::marble.gsf.constant.CommitMode), num);
+				reader.ThrowEnumException(typeof(global::marble.gsf.constant.CommitMode), enumValue);
 			}
 			else
 			{
@@ -1154,16 +1151,16 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.gsf.constant.ConnectionMode Read(global::marble.gsf.constant.ConnectionMode obj, ProtoReader reader)
 	{
 		global::marble.gsf.constant.ConnectionMode result = default(global::marble.gsf.constant.ConnectionMode);
-		int num = reader.ReadInt32();
-		if (num != 1)
+		int enumValue = reader.ReadInt32();
+		if (enumValue != 1)
 		{
-			if (num != 3)
+			if (enumValue != 3)
 			{
-				if (num != 7)
+				if (enumValue != 7)
 				{
-					if (num != 6)
+					if (enumValue != 6)
 					{
-						reader.ThrowEnumException(typeof(global::marble.gsf.constant.ConnectionMode), num);
+						reader.ThrowEnumException(typeof(global::marble.gsf.constant.ConnectionMode), enumValue);
 					}
 					else
 					{
@@ -1214,12 +1211,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.gsf.constant.GSFConstValue Read(global::marble.gsf.constant.GSFConstValue obj, ProtoReader reader)
 	{
 		global::marble.gsf.constant.GSFConstValue result = default(global::marble.gsf.constant.GSFConstValue);
-		int num = reader.ReadInt32();
-		if (num != 4)
+		int enumValue = reader.ReadInt32();
+		if (enumValue != 4)
 		{
-			if (num != 10236)
+			if (enumValue != 10236)
 			{
-				reader.ThrowEnumException(typeof(global::marble.gsf.constant.GSFConstValue), num);
+				reader.ThrowEnumException(typeof(global::marble.gsf.constant.GSFConstValue), enumValue);
 			}
 			else
 			{
@@ -1311,28 +1308,28 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.GSFServerConfig Read(global::marble.gsf.constant.GSFServerConfig obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
-								if (num != 6)
+								if (fieldNumber != 6)
 								{
-									if (num != 7)
+									if (fieldNumber != 7)
 									{
-										if (num != 8)
+										if (fieldNumber != 8)
 										{
-											if (num != 9)
+											if (fieldNumber != 9)
 											{
-												if (num != 10)
+												if (fieldNumber != 10)
 												{
 													if (obj == null)
 													{
@@ -1503,18 +1500,18 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.HiredisConnectPoolConfig Read(global::marble.gsf.constant.HiredisConnectPoolConfig obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
 								if (obj == null)
 								{
@@ -1615,14 +1612,14 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.HttpAdmin Read(global::marble.gsf.constant.HttpAdmin obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
 						if (obj == null)
 						{
@@ -1700,12 +1697,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 
 	private static global::marble.gsf.constant.HTTPHeaderContent Read(global::marble.gsf.constant.HTTPHeaderContent obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					if (obj == null)
 					{
@@ -1776,12 +1773,12 @@ public sealed class GSFProtocolSerializer : TypeModel
 	private static global::marble.gsf.constant.HttpMethod Read(global::marble.gsf.constant.HttpMethod obj, ProtoReader reader)
 	{
 		global::marble.gsf.constant.HttpMethod result = default(global::marble.gsf.constant.HttpMethod);
-		int num = reader.ReadInt32();
-		if (num != 0)
+		int enumValue = reader.ReadInt32();
+		if (enumValue != 0)
 		{
-			if (num != 1)
+			if (enumValue != 1)
 			{
-				reader.ThrowEnumException(typeof(global::marble.gsf.constant.HttpMethod), num);
+				reader.ThrowEnumException(typeof(global::marble.gsf.constant.HttpMethod), enumValue);
 			}
 			else
 			{
@@ -1902,22 +1899,22 @@ public sealed class GSFProtocolSerializer : TypeModel
 		// These are held across the loop, so the last field 2 or field 3 in the stream wins.
 		global::marble.gsf.constant.ConnectionMode connectionMode = default(global::marble.gsf.constant.ConnectionMode);
 		global::marble.gsf.constant.CommitMode commitMode = default(global::marble.gsf.constant.CommitMode);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
-								if (num != 6)
+								if (fieldNumber != 6)
 								{
-									if (num != 7)
+									if (fieldNumber != 7)
 									{
 										if (obj == null)
 										{
@@ -2124,11 +2121,11 @@ public sealed class GSFProtocolSerializer : TypeModel
 	{
 		global::marble.gsf.error.GSFErrorCode result = default(global::marble.gsf.error.GSFErrorCode);
 		// Any number outside the listed groups throws, so a peer sending a newer code fails here.
-		int num = reader.ReadInt32();
-		switch (num)
+		int enumValue = reader.ReadInt32();
+		switch (enumValue)
 		{
 		default:
-			reader.ThrowEnumException(typeof(global::marble.gsf.error.GSFErrorCode), num);
+			reader.ThrowEnumException(typeof(global::marble.gsf.error.GSFErrorCode), enumValue);
 			break;
 		case 0:
 			result = global::marble.gsf.error.GSFErrorCode.Err_OK;
@@ -2241,14 +2238,14 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static global::marble.gsf.protocol.GSFMessage Read(global::marble.gsf.protocol.GSFMessage obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
 						if (obj == null)
 						{
@@ -2264,10 +2261,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 							obj = new global::marble.gsf.protocol.GSFMessage();
 							ProtoReader.NoteObject(obj, reader);
 						}
-						byte[] array = ProtoReader.AppendBytes(obj.hashVal, reader);
-						if (array != null)
+						byte[] bytes = ProtoReader.AppendBytes(obj.hashVal, reader);
+						if (bytes != null)
 						{
-							obj.hashVal = array;
+							obj.hashVal = bytes;
 						}
 					}
 				}
@@ -2280,10 +2277,10 @@ public sealed class GSFProtocolSerializer : TypeModel
 					}
 					// payload is read with AppendBytes as well, so two field 2 entries in one
 					// stream, or a passed-in message with a payload, give one joined array.
-					byte[] array = ProtoReader.AppendBytes(obj.payload, reader);
-					if (array != null)
+					byte[] bytes = ProtoReader.AppendBytes(obj.payload, reader);
+					if (bytes != null)
 					{
-						obj.payload = array;
+						obj.payload = bytes;
 					}
 				}
 			}
@@ -2345,14 +2342,14 @@ public sealed class GSFProtocolSerializer : TypeModel
 	/// </summary>
 	private static global::marble.gsf.protocol.GSFMessageHeader Read(global::marble.gsf.protocol.GSFMessageHeader obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
 						if (obj == null)
 						{
